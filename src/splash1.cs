@@ -3,6 +3,9 @@ using System.Collections;
 [System.Serializable]
 public partial class splash1 : MonoBehaviour
 {
+    public float startsecond;
+    public GameObject splashparticle;
+    public AudioClip splashssound;
     public splash1()
     {
     }
