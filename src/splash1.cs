@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 [System.Serializable]
-public partial class splash1 : MonoBehaviour
+public class splash1 : MonoBehaviour
 {
     public float startsecond;
     public GameObject splashparticle;
